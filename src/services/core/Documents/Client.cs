@@ -4,6 +4,7 @@ using cyvitix.documents.Attributes;
 using cyvitix.documents.Enums;
 using cyvitix.documents.Models;
 using cyvitix.documents.Models.Client;
+using cyvitix.documents.Models.CRM;
 using cyvitix.documents.Models.Management;
 
 namespace cyvitix.services.core.Documents

@@ -1,0 +1,8 @@
+namespace cyvitix.documents.Models.Team;
+
+/// <summary>
+/// One member of a Team.
+/// </summary>
+public class Member
+{
+}

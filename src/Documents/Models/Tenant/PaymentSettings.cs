@@ -1,0 +1,8 @@
+namespace cyvitix.documents.Models.Tenant;
+
+/// <summary>
+/// One payment setting of a tenant.
+/// </summary>
+public class PaymentSettings
+{
+}

@@ -1,0 +1,8 @@
+namespace cyvitix.documents.Models.User;
+
+/// <summary>
+/// The sign-in details of a User.
+/// </summary>
+public class AuthInfo
+{
+}

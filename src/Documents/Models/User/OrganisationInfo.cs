@@ -1,0 +1,8 @@
+namespace cyvitix.documents.Models.User;
+
+/// <summary>
+/// The organisation details of a User.
+/// </summary>
+public class OrganisationInfo
+{
+}

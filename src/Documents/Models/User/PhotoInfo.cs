@@ -1,0 +1,8 @@
+namespace cyvitix.documents.Models.User;
+
+/// <summary>
+/// The photo of a User.
+/// </summary>
+public class PhotoInfo
+{
+}

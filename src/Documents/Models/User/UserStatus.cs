@@ -1,0 +1,8 @@
+namespace cyvitix.documents.Models.User;
+
+/// <summary>
+/// The current status of a User.
+/// </summary>
+public class UserStatus
+{
+}
