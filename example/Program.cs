@@ -19,12 +19,12 @@ Console.WriteLine($"Phone recording URL:  {callRecord.RecordingDetails.PhoneReco
 // A tenant's numbers: one free for teams, one free for any type, one used by another team.
 var newTeam = new Team { Name = "Sales" };
 var tenantNumbers = new TenantPhoneNumbers { TenantCode = "ACME" };
-tenantNumbers.PhoneNumbers.Add(new PhoneNumberUsage { PhoneNumber = "+441110000001", AllocationType = typeof(Team).FullName! });
+tenantNumbers.PhoneNumbers.Add(new PhoneNumberUsage { PhoneNumber = "+441110000001", AllocationType = newTeam.Type });
 tenantNumbers.PhoneNumbers.Add(new PhoneNumberUsage { PhoneNumber = "+441110000002", AllocationType = PhoneNumberUsage.AnyTypeAllocation });
 tenantNumbers.PhoneNumbers.Add(new PhoneNumberUsage
 {
-    PhoneNumber = "+441110000003", AllocationType = typeof(Team).FullName!,
-    IsUsed = true, UsedByType = typeof(Team).FullName!, UsedById = "other-team",
+    PhoneNumber = "+441110000003", AllocationType = newTeam.Type,
+    IsUsed = true, UsedByType = newTeam.Type, UsedById = "other-team",
 });
 
 var available = tenantNumbers.GetAvaliablePhoneNumbers(newTeam);
