@@ -21,7 +21,7 @@ public class NewtonsoftJsonTests
     }
 
     [Fact]
-    public void UserSubscription_KeepsItsJsonPropertyNames()
+    public void UserSubscriptionAndWhatsAppRecord_KeepTheirJsonPropertyNames()
     {
         var subscription = new UserSubscription { IsDeleted = true, LastModifiedDate = new DateTime(2024, 3, 5) };
         var json = JObject.Parse(JsonConvert.SerializeObject(subscription));
@@ -31,6 +31,11 @@ public class NewtonsoftJsonTests
         Assert.True((bool)json["isDeleted"]!);
         Assert.Equal(new DateTime(2024, 3, 5), (DateTime)json["lastModified"]!);
         Assert.Null(json["Id"]);
+
+        var whatsApp = new WhatsAppRecord();
+        var whatsAppJson = JObject.Parse(JsonConvert.SerializeObject(whatsApp));
+        Assert.Equal(whatsApp.Id, (string?)whatsAppJson["id"]);
+        Assert.Null(whatsAppJson["Id"]);
     }
 
     [Fact]

@@ -1,3 +1,4 @@
+using System.Globalization;
 using cyvitix.documents.Enums;
 using cyvitix.documents.Models;
 using cyvitix.services.core.Models.Licenses;
@@ -13,5 +14,20 @@ public class ProductPlanKeyTests
 
         Assert.Equal("Stripe_gbp", ProductPlan.GetDictionaryKey(PaymentProvider.Stripe, "GBP"));
         Assert.Equal("Stripe_gbp", ProductPlan.GetDictionaryKey(plan));
+    }
+
+    [Fact]
+    public void DictionaryKey_DoesNotDependOnTheCurrentCulture()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+        try
+        {
+            Assert.Equal("Stripe_inr", ProductPlan.GetDictionaryKey(PaymentProvider.Stripe, "INR"));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 }

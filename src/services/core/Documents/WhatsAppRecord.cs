@@ -31,9 +31,9 @@ namespace cyvitix.services.core.Documents
         public WhatsAppDeliveryStatus DeliveryStatus { get; set; } = WhatsAppDeliveryStatus.Unknown;
 
         /// <summary>
-        /// Has no JsonProperty("id") like the other records, so it serializes as "Id".
+        /// Serialized as "id", like the other records with lower-case JSON names.
         /// </summary>
-        public string Id { get; set; } = Guid.NewGuid().ToString();
+        [JsonProperty("id")] public string Id { get; set; } = Guid.NewGuid().ToString();
 
         public string Message { get; set; } = string.Empty;
 

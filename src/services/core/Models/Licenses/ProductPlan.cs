@@ -53,7 +53,7 @@ namespace cyvitix.services.core.Models.Licenses
         /// </summary>
         public static string GetDictionaryKey(PaymentProvider paymentProvider, string currencyCode)
         {
-            currencyCode = currencyCode.ToLower();
+            currencyCode = currencyCode.ToLowerInvariant();
             return $"{paymentProvider}_{currencyCode}";
         }
 
