@@ -23,7 +23,7 @@ public class Recording
     {
         get
         {
-            if (string.IsNullOrEmpty(value: this._micRecordingUrl) && !string.IsNullOrEmpty(this.LossyRecordingUrl))
+            if (string.IsNullOrEmpty(this._micRecordingUrl) && !string.IsNullOrEmpty(this.LossyRecordingUrl))
             {
                 // Drops the last four characters and re-appends the last three. Example:
                 // "x/call.mp3" becomes "x/call-mic.mp3". This expects a dot before a
@@ -43,7 +43,7 @@ public class Recording
     {
         get
         {
-            if (string.IsNullOrEmpty(value: this._phoneRecordingUrl) && !string.IsNullOrEmpty(this.LossyRecordingUrl))
+            if (string.IsNullOrEmpty(this._phoneRecordingUrl) && !string.IsNullOrEmpty(this.LossyRecordingUrl))
             {
                 // Same derivation as MicRecordingUrl with "-phone.": "x/call.mp3" becomes
                 // "x/call-phone.mp3". It is also stored after the first read.
