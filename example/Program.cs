@@ -35,6 +35,7 @@ foreach (var number in new[] { "+441110000001", "+441110000003" })
     Console.WriteLine($"May the new team use {number}? {isValid} (entry: {entry?.PhoneNumber ?? "none"})");
 }
 
-// The call record as it is stored: ETag is left out and enums are written by name.
+// The call record as it is stored: ETag is left out; enums are written by name, except
+// CallTargetType, which has no string converter and is written as a number.
 Console.WriteLine("Stored JSON:");
 Console.WriteLine(JsonConvert.SerializeObject(callRecord, Formatting.Indented));
